@@ -41,13 +41,13 @@ namespace ObmeLor.Common.Tests
                 { "C_", (400, 499) }, { "R_", (500, 599) }, { "G_", (1000, 1099) }, { "None", (0, 0) }
             };
             string[] names = Enum.GetNames(typeof(GameItemAttributeTypes));
-            foreach (string name in names)
+            int[] ids = names.Select(name => (int)Enum.Parse<GameItemAttributeTypes>(name)).ToArray();
+            for (int i = 0; i < names.Length; i++)
             {
-                int id = (int)Enum.Parse<GameItemAttributeTypes>(name);
-                var (low, high) = ranges[name == "None" ? name : name.Substring(0, 2)];
-                Assert.InRange(id, low, high);
+                var (low, high) = ranges[names[i] == "None" ? names[i] : names[i].Substring(0, 2)];
+                Assert.InRange(ids[i], low, high);
             }
-            Assert.Equal(names.Length, names.Select(name => (int)Enum.Parse<GameItemAttributeTypes>(name)).Distinct().Count());
+            Assert.Equal(ids.Length, ids.Distinct().Count());
         }
 
         private static void AssertStoredNumbers<T>(params (string Name, int Number)[] members) where T : struct, Enum
@@ -55,8 +55,9 @@ namespace ObmeLor.Common.Tests
             Assert.Equal(members.Select(member => member.Name), Enum.GetNames(typeof(T)));
             foreach (var (name, number) in members)
             {
-                Assert.Equal(Enum.Parse<T>(name), (T)Enum.ToObject(typeof(T), number));
-                Assert.Equal(number, Convert.ToInt32(Enum.Parse<T>(name)));
+                T member = Enum.Parse<T>(name);
+                Assert.Equal(member, (T)Enum.ToObject(typeof(T), number));
+                Assert.Equal(number, Convert.ToInt32(member));
             }
         }
     }
