@@ -5,7 +5,7 @@ namespace ObmeLor.Common.Enums
     /// </summary>
     public enum GameItemAttributeTypes
     {
-        #region Weapon :  1" -  99
+        #region Weapon :  1 -  99
 
         /// <summary>
         /// Weapon damage
@@ -114,7 +114,7 @@ namespace ObmeLor.Common.Enums
 
         #endregion
 
-        #region Hero : 100" - 199
+        #region Hero : 100 - 199
 
         /// <summary>
         /// Hero forward speed
@@ -148,7 +148,7 @@ namespace ObmeLor.Common.Enums
 
         #endregion
 
-        #region Perk : 200" - 299
+        #region Perk : 200 - 299
 
         /// <summary>
         /// Perk stackable
@@ -247,7 +247,7 @@ namespace ObmeLor.Common.Enums
 
         #endregion
 
-        #region Enemy : 300" - 399
+        #region Enemy : 300 - 399
 
         /// <summary>
         /// Enemy moe speed
@@ -286,7 +286,7 @@ namespace ObmeLor.Common.Enums
 
         #endregion
 
-        #region Cloak : 400" - 499
+        #region Cloak : 400 - 499
 
         /// <summary>
         /// Cloak time bonus
@@ -315,7 +315,7 @@ namespace ObmeLor.Common.Enums
 
         #endregion
 
-        #region Round : 500" - 599
+        #region Round : 500 - 599
 
         /// <summary>
         /// Round difficulty
@@ -329,7 +329,7 @@ namespace ObmeLor.Common.Enums
 
         #endregion
 
-        #region Generic : 1000" - 1099
+        #region Generic : 1000 - 1099
 
         /// <summary>
         /// Generic item cost
